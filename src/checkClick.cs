@@ -3,6 +3,8 @@ using UnityEngine;
 [System.Serializable]
 public partial class checkClick : MonoBehaviour
 {
+	public GameObject hitPlane, player;
+
 	// Use this for initialization
 	public virtual void Start () {
 		hitPlane.renderer.enabled = false;
