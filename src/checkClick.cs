@@ -16,7 +16,6 @@ public partial class checkClick : MonoBehaviour
 		RaycastHit hit = new RaycastHit();
 		Ray ray = new Ray();
 			
-		Vector3 temp = hitPlane.transform.position;
 		// Moves the plane to the player's depth so the ray hits at that depth; only the plane's z
 		// changes, keeping x and y.
 		hitPlane.transform.position =  new Vector3(hitPlane.transform.position.x,hitPlane.transform.position.y,player.transform.position.z);
